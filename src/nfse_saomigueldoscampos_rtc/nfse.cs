@@ -136,6 +136,7 @@ public partial class tcCpfCnpj
         }
     }
 
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
     public ItemChoiceType ItemElementName {
         get {
             return this.itemElementNameField;
