@@ -32,6 +32,7 @@ namespace plugins
 
         private static string CaminhoLote(string caminho)
         {
+            caminho = caminho.Replace('\\', Path.DirectorySeparatorChar);
             string baseLotes = Path.GetFullPath("lotes").TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
             string completo = Path.GetFullPath(caminho);
             if (!completo.StartsWith(baseLotes, StringComparison.OrdinalIgnoreCase))
@@ -144,6 +145,7 @@ namespace plugins
 
         public void BeltaroEnviarLoteRpsSincrono(nfsetipos.BeltaroEnviarLoteRpsEnvio envio, string url, X509Certificate2 certificado, int tentativas, int intervalo, ref string resposta)
         {
+            BeltaroEnviarLoteRps(envio, url, certificado, ref resposta);
         } // BeltaroEnviarLoteRpsSincrono()
 
         public void BeltaroConsultarLoteRps(nfsetipos.BeltaroConsultarLoteRpsEnvio envio, string url, X509Certificate2 certificado, ref string resposta)
