@@ -1,9 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
-using Microsoft.Extensions.Hosting;
 using System.Xml.Serialization;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.Hosting;
 using nfsecomum;
 using Xunit;
 
@@ -41,8 +41,11 @@ public sealed class Ambiente : IDisposable
         return resposta;
     }
 
+    // A file that the send keeps under lotes/<CNPJ>/, e.g. Arquivo(".15.A") for the record of the example's first RPS
+    public static string Arquivo(string sufixo) => Path.Combine("lotes", Cnpj, Cnpj + sufixo);
+
     // The NFS-e number that the send kept in the record of the example's first RPS
-    public static string NumeroRegistrado() => File.ReadLines(Path.Combine("lotes", Cnpj, Cnpj + ".15.A")).First();
+    public static string NumeroRegistrado() => File.ReadLines(Arquivo(".15.A")).First();
 
     public void Dispose()
     {

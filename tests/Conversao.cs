@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using nfsetipos;
@@ -17,7 +16,7 @@ public class Conversao : IClassFixture<Ambiente>
         BeltaroEnviarLoteRpsEnvio envio = Ambiente.Lote();
         muda(envio);
         a.Envia(envio);
-        XDocument lote = XDocument.Load(Path.Combine("lotes", Ambiente.Cnpj, Ambiente.Cnpj + ".15.A.xml"));
+        XDocument lote = XDocument.Load(Ambiente.Arquivo(".15.A.xml"));
         return lote.Descendants(Abrasf + "InfDeclaracaoPrestacaoServico").ToArray();
     }
 

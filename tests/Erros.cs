@@ -21,7 +21,7 @@ public class Erros : IClassFixture<Ambiente>
             envio.EnviarLoteRpsEnvio.LoteRps.ListaRps[1].InfDeclaracaoPrestacaoServico.Servico.Valores.ValorServicos = 0;
         string resposta = a.Envia(envio);
         Assert.Contains("<ListaMensagemRetorno><MensagemRetorno><Codigo>E91</Codigo><Mensagem>" + motivo + "</Mensagem>", resposta);
-        Assert.False(File.Exists(Path.Combine("lotes", Ambiente.Cnpj, Ambiente.Cnpj + ".15.A")));
+        Assert.False(File.Exists(Ambiente.Arquivo(".15.A")));
     }
 
     [Fact]

@@ -24,10 +24,9 @@ public class Trabalhos : IClassFixture<Ambiente>
     {
         string resposta = a.Envia(Ambiente.Lote());
         Assert.Contains("<Protocolo>15.A</Protocolo>", resposta);
-        string pasta = Path.Combine("lotes", Ambiente.Cnpj);
-        Assert.True(File.Exists(Path.Combine(pasta, Ambiente.Cnpj + ".15.A.xml")));
+        Assert.True(File.Exists(Ambiente.Arquivo(".15.A.xml")));
         string numero = Ambiente.NumeroRegistrado();
-        Assert.Equal(new[] { numero, "2026-12-14T10:00:00", "15", "A", "1" }, File.ReadAllLines(Path.Combine(pasta, Ambiente.Cnpj + "." + numero)));
+        Assert.Equal(new[] { numero, "2026-12-14T10:00:00", "15", "A", "1" }, File.ReadAllLines(Ambiente.Arquivo("." + numero)));
     }
 
     [Fact]
