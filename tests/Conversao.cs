@@ -48,7 +48,7 @@ public class Conversao : IClassFixture<Ambiente>
     public void MunicipioIncidencia_so_para_exigibilidade_1_6_7(short exigibilidade, bool informa)
     {
         XElement rps = EnviaELe(envio => envio.EnviarLoteRpsEnvio.LoteRps.ListaRps[0].InfDeclaracaoPrestacaoServico.Servico.ExigibilidadeISS = exigibilidade)[0];
-        Assert.Equal(informa ? "27086" : null, Valor(rps, "MunicipioIncidencia"));
+        Assert.Equal(informa ? "2708600" : null, Valor(rps, "MunicipioIncidencia"));
     }
 
     [Fact]

@@ -25,7 +25,7 @@ public partial class tcDadosServico
 
     private string discriminacaoField;
 
-    private short codigoMunicipioField;
+    private int codigoMunicipioField;
 
     private string codigoPaisField;
 
@@ -135,7 +135,7 @@ public partial class tcDadosServico
         }
     }
 
-    public short CodigoMunicipio {
+    public int CodigoMunicipio {
         get {
             return this.codigoMunicipioField;
         }

@@ -147,7 +147,7 @@ namespace nfsetipos
         public string CodigoTributacaoMunicipio { get; set; }
         public string CodigoNbs { get; set; }
         public string Discriminacao { get; set; }
-        public short CodigoMunicipio { get; set; }
+        public int CodigoMunicipio { get; set; }
         public string CodigoPais { get; set; }
         public short ExigibilidadeISS { get; set; }
         public string NumeroProcesso { get; set; }
