@@ -63,6 +63,20 @@ public class Conversao : IClassFixture<Ambiente>
         Assert.All(rps, r => Assert.Equal("01.07", Valor(r, "ItemListaServico")));
     }
 
+    [Fact]
+    public void Rps_sem_IBSCBS_e_sem_complementos_vai_sem_destinatario()
+    {
+        XElement rps = EnviaELe(envio =>
+        {
+            envio.ComplementoServicos = null;
+            envio.EnviarLoteRpsEnvio.LoteRps.ListaRps[0].InfDeclaracaoPrestacaoServico.IBSCBS = null;
+            envio.EnviarLoteRpsEnvio.LoteRps.ListaRps[0].InfDeclaracaoPrestacaoServico.Servico.ExigibilidadeISS = 4;
+        })[0];
+        Assert.Equal("4", Valor(rps, "ExigibilidadeISS"));
+        Assert.Null(Valor(rps, "ValorIBS"));
+        Assert.Null(Valor(rps.Element(Abrasf + "Destinatario"), "RazaoSocial"));
+    }
+
     [Theory]
     [InlineData("se", "SE")]
     [InlineData("XX", "DF")]

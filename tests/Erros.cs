@@ -1,5 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.Hosting;
 using nfsetipos;
 using Xunit;
 
@@ -22,6 +26,19 @@ public class Erros : IClassFixture<Ambiente>
         string resposta = a.Envia(envio);
         Assert.Contains("<ListaMensagemRetorno><MensagemRetorno><Codigo>E91</Codigo><Mensagem>" + motivo + "</Mensagem>", resposta);
         Assert.False(File.Exists(Ambiente.Arquivo(".15.A")));
+    }
+
+    [Fact]
+    public async Task Enviar_processado_sem_numero_responde_protocolo()
+    {
+        WebApplication curto = WebApplication.Create(new[] { "--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default=Warning" });
+        curto.MapPost("/", () => "{\"retorno\":\"processado\"}");
+        curto.Start();
+        string resposta = "";
+        a.Plugin.BeltaroEnviarLoteRps(Ambiente.Lote(), curto.Urls.First(), null, ref resposta);
+        await curto.StopAsync();
+        Assert.Contains("<Protocolo>15.A</Protocolo>", resposta);
+        Assert.Equal("", Ambiente.NumeroRegistrado());
     }
 
     [Fact]

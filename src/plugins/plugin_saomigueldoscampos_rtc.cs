@@ -91,7 +91,7 @@ namespace plugins
                 string protocolo = long.Parse(envio.EnviarLoteRpsEnvio.LoteRps.ListaRps[0].InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero) + "." + envio.EnviarLoteRpsEnvio.LoteRps.ListaRps[0].InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Serie;
                 string numero_nota_cidade = "";
                 String[] linhasreposta = texto_resposta.Split(',');
-                if (linhasreposta.Length > 0)
+                if (linhasreposta.Length > 2 && linhasreposta[2].Split(':').Length > 3)
                 {
                     String[] resposta1 = linhasreposta[2].ToString().Split(':');
                     numero_nota_cidade = resposta1[3].ToString();
@@ -424,7 +424,7 @@ namespace plugins
                     dest_tomador.RazaoSocial = orig_tomador.RazaoSocial;
                     if (orig_servico.ExigibilidadeISS == 4)
                     {
-                        if (orig.ComplementoServicos[i].Servico.CodigoPais != null)
+                        if (orig.ComplementoServicos != null && orig.ComplementoServicos[i].Servico.CodigoPais != null)
                             dest_servico.CodigoPais = orig.ComplementoServicos[i].Servico.CodigoPais;
                     }
                     if (orig_tomador.Endereco != null)
@@ -454,7 +454,7 @@ namespace plugins
                 dest_infdeclaracao.Destinatario = new tcDadosDestinatario();
                 dest_infdeclaracao.Destinatario.DestinatarioTomador = false;
                 dest_infdeclaracao.Destinatario.DestinatarioTomadorSpecified = true;
-                if (orig_infdeclaracao.IBSCBS.indDest != "0")
+                if (orig_infdeclaracao.IBSCBS != null && orig_infdeclaracao.IBSCBS.indDest != "0")
                 {
                     dest_infdeclaracao.Destinatario.RazaoSocial = orig_infdeclaracao.IBSCBS.dest.xNome;
                     dest_infdeclaracao.Destinatario.Contato = new tcContato();
