@@ -137,7 +137,7 @@ namespace plugins
                     msgs = resposta1[j].ToString();
                     msgs = msgs.Replace("{", "").Replace("}", "").Replace("dados", "Erro");
                     msgs = msgs.Replace("\"", "");
-                    resposta_final = resposta_final + "<MensagemRetorno><Codigo>E9" + j + "</Codigo><Mensagem>" + msgs + "</Mensagem></MensagemRetorno>";
+                    resposta_final = resposta_final + "<MensagemRetorno><Codigo>E9" + j + "</Codigo><Mensagem>" + System.Security.SecurityElement.Escape(msgs) + "</Mensagem></MensagemRetorno>";
                 }
                 resposta = "<EnviarLoteRpsResposta xmlns=\"http://www.abrasf.org.br/nfse.xsd\"><ListaMensagemRetorno>" + resposta_final + "</ListaMensagemRetorno></EnviarLoteRpsResposta>";
             }
@@ -164,6 +164,8 @@ namespace plugins
                sw2.Close();
                if(!numero_nota_cidade.Equals(""))
                    resposta = "<ConsultarLoteRpsResposta xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns=\"http://www.abrasf.org.br/nfse.xsd\"><Situacao>4</Situacao><ListaNfse><CompNfse><Nfse><InfNfse><Numero>" + numero_nota_cidade + "</Numero><CodigoVerificacao>Não informado pela prefeitura</CodigoVerificacao><DataEmissao>" + datahora + "</DataEmissao><DeclaracaoPrestacaoServico><InfDeclaracaoPrestacaoServico><Rps><IdentificacaoRps><Numero>" + numero_rps +"</Numero><Serie>" + serie + "</Serie><Tipo>" + tipo + "</Tipo></IdentificacaoRps><DataEmissao>" + datahora + "</DataEmissao> <Status>0</Status></Rps><Competencia>" + datahora + "</Competencia></InfDeclaracaoPrestacaoServico></DeclaracaoPrestacaoServico></InfNfse></Nfse></CompNfse></ListaNfse></ConsultarLoteRpsResposta>";
+               else
+                   resposta = "<ConsultarLoteRpsResposta xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns=\"http://www.abrasf.org.br/nfse.xsd\"><Situacao>3</Situacao><ListaMensagemRetorno><MensagemRetorno><Codigo>E99</Codigo><Mensagem>Numero da nota nao encontrado no arquivo: lotes\\" + nomearquivo + "</Mensagem></MensagemRetorno></ListaMensagemRetorno></ConsultarLoteRpsResposta>";
             }
             catch (Exception ex)
             {
@@ -438,7 +440,7 @@ namespace plugins
                         dest_tomador.Endereco.CodigoMunicipio = orig_tomador.Endereco.CodigoMunicipio;
                         dest_tomador.Endereco.Uf = SelecionaUF(orig_tomador.Endereco.Uf);
                         dest_servico.CodigoPais = "1058";
-                        if ((orig_servico.CodigoPais != null) || (orig_servico.CodigoPais == ""))
+                        if ((orig_servico.CodigoPais != null) && (orig_servico.CodigoPais != ""))
                         {
                             dest_servico.CodigoPais = orig_servico.CodigoPais;
                         }
