@@ -93,8 +93,8 @@ namespace plugins
                 String[] linhasreposta = texto_resposta.Split(',');
                 if (linhasreposta.Length > 2 && linhasreposta[2].Split(':').Length > 3)
                 {
-                    String[] resposta1 = linhasreposta[2].ToString().Split(':');
-                    numero_nota_cidade = resposta1[3].ToString();
+                    String[] resposta1 = linhasreposta[2].Split(':');
+                    numero_nota_cidade = resposta1[3];
                     Log.WriteLine("Número NFS-e: " + numero_nota_cidade);
                 }
                 resposta = "<EnviarLoteRpsResposta xmlns=\"http://www.abrasf.org.br/nfse.xsd\">\n <NumeroLote>" + envio.EnviarLoteRpsEnvio.LoteRps.NumeroLote + "</NumeroLote>\n <DataRecebimento>" + envio.EnviarLoteRpsEnvio.LoteRps.ListaRps[0].InfDeclaracaoPrestacaoServico.Rps.DataEmissao.ToString("yyyy-MM-ddTHH:mm:ss") + "</DataRecebimento>\n <Protocolo>" + protocolo + "</Protocolo>\n</EnviarLoteRpsResposta>";
@@ -107,18 +107,18 @@ namespace plugins
                 sw2.WriteLine((int)envio.EnviarLoteRpsEnvio.LoteRps.ListaRps[0].InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Tipo);
                 sw2.Close();
                 nomearquivo = envio.ComplementoLote.DadosPrestador.IdentificacaoPrestador.CpfCnpj.Item + "." + numero_nota_cidade;
-                string folderName = Path.Combine("lotes".Trim(), envio.EnviarLoteRpsEnvio.LoteRps.CpfCnpj.Item.Trim());
+                string folderName = Path.Combine("lotes", envio.EnviarLoteRpsEnvio.LoteRps.CpfCnpj.Item.Trim());
                 Log.WriteLine("path: " + folderName);
-                bool invalido = (nomearquivo).Any(c => System.IO.Path.GetInvalidFileNameChars().Contains(c));
+                bool invalido = nomearquivo.Any(c => Path.GetInvalidFileNameChars().Contains(c));
                 Log.WriteLine("temErro " + invalido);
                 if (invalido)
                 {
-                    char[] invalidos = System.IO.Path.GetInvalidFileNameChars();
-                    var validos = (nomearquivo).Where(c => !invalidos.Contains(c));
-                    nomearquivo = new string((validos).ToArray());
+                    char[] invalidos = Path.GetInvalidFileNameChars();
+                    var validos = nomearquivo.Where(c => !invalidos.Contains(c));
+                    nomearquivo = new string(validos.ToArray());
                     Log.WriteLine("chave: " + nomearquivo);
                 }
-                string pathString = Path.Combine(folderName.Trim(), nomearquivo.Trim());
+                string pathString = Path.Combine(folderName, nomearquivo.Trim());
                 sw2 = new StreamWriter(CaminhoLote(pathString));
                 sw2.WriteLine(numero_nota_cidade);
                 sw2.WriteLine(envio.EnviarLoteRpsEnvio.LoteRps.ListaRps[0].InfDeclaracaoPrestacaoServico.Rps.DataEmissao.ToString("yyyy-MM-ddTHH:mm:ss"));
@@ -134,7 +134,7 @@ namespace plugins
                 string resposta_final = "";
                 for (int j = 1; j < resposta1.Length; j++)
                 {
-                    msgs = resposta1[j].ToString();
+                    msgs = resposta1[j];
                     msgs = msgs.Replace("{", "").Replace("}", "").Replace("dados", "Erro");
                     msgs = msgs.Replace("\"", "");
                     resposta_final = resposta_final + "<MensagemRetorno><Codigo>E9" + j + "</Codigo><Mensagem>" + System.Security.SecurityElement.Escape(msgs) + "</Mensagem></MensagemRetorno>";
