@@ -588,13 +588,13 @@ namespace plugins
             }
             if (orig.Item.GetType() == typeof(tcCompNfse))
             {
-                nfsetipos.tcCompNfse ListaCompNfse = new nfsetipos.tcCompNfse();
-                ListaCompNfse.Nfse = new nfsetipos.tcNfse();
-                ListaCompNfse.Nfse.InfNfse = new nfsetipos.tcInfNfse();
+                nfsetipos.tcCompNfse CompNfse = new nfsetipos.tcCompNfse();
+                CompNfse.Nfse = new nfsetipos.tcNfse();
+                CompNfse.Nfse.InfNfse = new nfsetipos.tcInfNfse();
                 tcInfNfse nfseOrig = ((tcCompNfse)orig.Item).Nfse.InfNfse;
-                nfsetipos.tcInfNfse nfseDest = ListaCompNfse.Nfse.InfNfse;
+                nfsetipos.tcInfNfse nfseDest = CompNfse.Nfse.InfNfse;
                 ConverteNfse(nfseOrig, nfseDest);
-                dest.Item = ListaCompNfse;
+                dest.Item = CompNfse;
             }
             return dest;
         } // ConverteConsultarNfseRpsResposta()
@@ -627,11 +627,11 @@ namespace plugins
                 dest.Item = new nfsetipos.ConsultarNfseFaixaRespostaListaNfse();
                 nfsetipos.tcCompNfse[] ListaCompNfse = new nfsetipos.tcCompNfse[1];
                 ListaCompNfse[0] = new nfsetipos.tcCompNfse();
-                ConsultarNfseFaixaRespostaListaNfse ConsultarLoteRPS = (ConsultarNfseFaixaRespostaListaNfse)orig.Item;
+                ConsultarNfseFaixaRespostaListaNfse ConsultarNfseFaixa = (ConsultarNfseFaixaRespostaListaNfse)orig.Item;
                 ListaCompNfse[0].Nfse = new nfsetipos.tcNfse();
                 ListaCompNfse[0].Nfse.versao = "2.00";
                 ListaCompNfse[0].Nfse.InfNfse = new nfsetipos.tcInfNfse();
-                tcInfNfse nfseOrig = ConsultarLoteRPS.CompNfse[0].Nfse.InfNfse;
+                tcInfNfse nfseOrig = ConsultarNfseFaixa.CompNfse[0].Nfse.InfNfse;
                 nfsetipos.tcInfNfse nfseDest = ListaCompNfse[0].Nfse.InfNfse;
                 ConverteNfse(nfseOrig, nfseDest);
                 ((nfsetipos.ConsultarNfseFaixaRespostaListaNfse)dest.Item).CompNfse = ListaCompNfse;
