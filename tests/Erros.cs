@@ -7,7 +7,7 @@ using Microsoft.Extensions.Hosting;
 using nfsetipos;
 using Xunit;
 
-// The error paths of the jobs.
+// The error paths of the operations.
 public class Erros : IClassFixture<Ambiente>
 {
     readonly Ambiente a;

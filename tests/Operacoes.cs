@@ -2,11 +2,11 @@ using System.IO;
 using nfsetipos;
 using Xunit;
 
-// One test a job, through IPluginSolucao as the host calls it.
-public class Trabalhos : IClassFixture<Ambiente>
+// One test per operation, through IPluginSolucao as the host calls it.
+public class Operacoes : IClassFixture<Ambiente>
 {
     readonly Ambiente a;
-    public Trabalhos(Ambiente ambiente) => a = ambiente;
+    public Operacoes(Ambiente ambiente) => a = ambiente;
 
     [Fact]
     public void Versao_e_URLs()
